@@ -9,6 +9,7 @@ namespace car
     {     
         private List<QuestionModel> Questions;
         private static DBMemory instance = null;
+        private static Random random = new Random();
 
         public DBMemory()
         {
@@ -73,11 +74,6 @@ namespace car
         {
             if (this.Questions1 != null && this.Questions1.Count >= 1)
             {
-                // A new generator is seeded from the clock on every call, so calls within the same
-                // millisecond draw the same question. The seed is 0 whenever the second, minute or
-                // millisecond is 0.
-                Random random = new Random(DateTime.Now.Second * DateTime.Now.Minute * DateTime.Now.Millisecond * 5201314);
-
                 return this.Questions1[random.Next(0, Questions1.Count)];
             }
             return null;

@@ -70,8 +70,7 @@ namespace car
 			label5.Name = "label5";
 			label5.Size = new Size(69, 19);
 			label5.TabIndex = 148;
-			label5.Text = "label5";
-			label5.Visible = false;
+			label5.Text = "模拟考试";
 			//
 			//label4
 			//
@@ -191,6 +190,7 @@ namespace car
 			button5.Name = "button5";
 			button5.Size = new Size(52, 22);
 			button5.TabIndex = 138;
+			button5.Click += new System.EventHandler(this.button5_Click);
 			button5.UseVisualStyleBackColor = true;
 			//
 			//btnNext
@@ -200,6 +200,7 @@ namespace car
 			btnNext.Name = "btnNext";
 			btnNext.Size = new Size(52, 22);
 			btnNext.TabIndex = 137;
+			btnNext.Click += new System.EventHandler(this.btnNext_Click);
 			btnNext.UseVisualStyleBackColor = true;
 			//
 			//textBox1
@@ -266,6 +267,7 @@ namespace car
 			button4.Size = new Size(33, 31);
 			button4.TabIndex = 131;
 			button4.Tag = "4";
+			button4.Click += new System.EventHandler(this.btnAnswer_Click);
 			button4.UseVisualStyleBackColor = false;
 			//
 			//button3
@@ -277,6 +279,7 @@ namespace car
 			button3.Size = new Size(33, 31);
 			button3.TabIndex = 130;
 			button3.Tag = "3";
+			button3.Click += new System.EventHandler(this.btnAnswer_Click);
 			button3.UseVisualStyleBackColor = false;
 			//
 			//button2
@@ -288,6 +291,7 @@ namespace car
 			button2.Size = new Size(33, 31);
 			button2.TabIndex = 129;
 			button2.Tag = "2";
+			button2.Click += new System.EventHandler(this.btnAnswer_Click);
 			button2.UseVisualStyleBackColor = false;
 			//
 			//tmrCostTime
@@ -295,6 +299,7 @@ namespace car
 			tmrCostTime.Enabled = true;
 			tmrCostTime.Interval = 1000;
             tmrCostTime.Tag = "";
+			tmrCostTime.Tick += new System.EventHandler(this.tmrCostTime_Tick);
 			//
 			//button7
 			//
@@ -305,6 +310,7 @@ namespace car
 			button7.Size = new Size(33, 31);
 			button7.TabIndex = 128;
 			button7.Tag = "1";
+			button7.Click += new System.EventHandler(this.btnAnswer_Click);
 			button7.UseVisualStyleBackColor = false;
 			//
 			//pictureBox1
@@ -325,6 +331,7 @@ namespace car
 			button1.Name = "button1";
 			button1.Size = new Size(52, 22);
 			button1.TabIndex = 126;
+			button1.Click += new System.EventHandler(this.button6_Click);
 			button1.UseVisualStyleBackColor = false;
 			//
 			//lblcurrent
@@ -335,7 +342,7 @@ namespace car
 			lblcurrent.Name = "lblcurrent";
 			lblcurrent.Size = new Size(41, 12);
 			lblcurrent.TabIndex = 125;
-			lblcurrent.Text = "label3";
+			lblcurrent.Text = "0";
 			lblcurrent.Visible = false;
 			//
 			//lblid
@@ -456,7 +463,7 @@ namespace car
 			this.ResumeLayout(false);
 			this.PerformLayout();
 		}
-		private Label label5;
+		protected Label label5;
 		private Label label4;
 		private Label label10;
 		private Label label9;

@@ -37,7 +37,7 @@ namespace car
         private void 模拟ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             CloseAllChildForm();
-            AnswerQuestion AQ = new AnswerQuestion();
+            TestForm AQ = new TestForm();
             AQ.MdiParent = this;
             AQ.Show();
             pictureBox1.Visible = false;
