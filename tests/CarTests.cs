@@ -49,6 +49,8 @@ namespace car.Tests
             QuestionModel sign = memory.GetQuestion(5);
             Assert.Equal(new object[] { 2, "D、禁止驶入", 2, "sign1.png", 1 }, new object[] { sign.ZhangJie1, sign.Ans41, sign.RightAns1, sign.Picture1, sign.Sign1 });
             Assert.Equal(3, memory.GetQuestion(6).Error1);
+            // Draws made within one millisecond still differ.
+            Assert.True(Enumerable.Range(0, 20).Select(draw => memory.GetQuestion()).Distinct().Count() > 2);
         }
 
         [Fact]
