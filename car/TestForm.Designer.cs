@@ -331,7 +331,7 @@ namespace car
 			button1.Name = "button1";
 			button1.Size = new Size(52, 22);
 			button1.TabIndex = 126;
-			button1.Click += new System.EventHandler(this.button6_Click);
+			button1.Click += new System.EventHandler(this.button1_Click);
 			button1.UseVisualStyleBackColor = false;
 			//
 			//lblcurrent

@@ -125,7 +125,7 @@ namespace car
 			return result;
 		}
 
-		void button6_Click(object sender, System.EventArgs e)
+		void button1_Click(object sender, System.EventArgs e)
 		{
 			this.Close();
 		}

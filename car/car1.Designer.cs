@@ -81,7 +81,7 @@ namespace car
             this.章节练习ToolStripMenuItem.Padding = new System.Windows.Forms.Padding(0, 0, 4, 0);
             this.章节练习ToolStripMenuItem.Size = new System.Drawing.Size(79, 24);
             this.章节练习ToolStripMenuItem.Text = "章节练习";
-            this.章节练习ToolStripMenuItem.Click += new System.EventHandler(this.学车视频ToolStripMenuItem_Click);
+            this.章节练习ToolStripMenuItem.Click += new System.EventHandler(this.章节练习ToolStripMenuItem_Click);
             // 
             // 随机发题ToolStripMenuItem
             // 

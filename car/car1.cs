@@ -83,10 +83,7 @@ namespace car
 
         }
 
-        /// <summary>
-        /// This handler is wired to the chapter-practice menu item (章节练习) and opens section.
-        /// </summary>
-        private void 学车视频ToolStripMenuItem_Click(object sender, EventArgs e)
+        private void 章节练习ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             CloseAllChildForm();
             section SE = new section();
