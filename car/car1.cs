@@ -46,8 +46,7 @@ namespace car
         {
             for (int i = 0; i < this.MdiChildren.Length; i++)
             {
-                Form s = this.MdiChildren[i];
-                s.Close();
+                this.MdiChildren[i].Close();
             }
         }
         private void SetRightAnswer()  
