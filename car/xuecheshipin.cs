@@ -47,14 +47,14 @@ namespace car
             player.Open(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folder, lstFiles.SelectedItem.ToString()));
         }
 
-        void player_OnPlayStatusChange(KRPLAYERSTATUS a)
+        void player_OnPlayStatusChange(KRPLAYERSTATUS status)
         {
-            lblStatus.Text = "播放状态：" + a;
+            lblStatus.Text = "播放状态：" + status;
         }
 
-        void player_OnErrorInfo(string a)
+        void player_OnErrorInfo(string message)
         {
-            lblStatus.Text = "错误：" + a;
+            lblStatus.Text = "错误：" + message;
         }
     }
 }
